@@ -94,6 +94,9 @@ namespace ConverterTool
 			// The grid is bound once to bindingSource. Switching tables only changes
 			// bindingSource.DataSource.
 			dataGridView.DataSource = bindingSource;
+			// Mono's grid does not rebuild its columns when only bindingSource.DataSource changes,
+			// so the grid is bound again each time it does.
+			bindingSource.DataSourceChanged += new EventHandler(bindingSource_DataSourceChanged);
 			flag = false;
 			btnUndo.Enabled = false;
 			for(int h=0;h<dataGridView.Columns.Count;h++)
@@ -137,6 +140,11 @@ namespace ConverterTool
 			// openDataBase runs on a worker thread. Invoke moves loadGrid onto the UI thread,
 			// because loadGrid touches controls.
 			this.Invoke(updateStatusDelegate); 
+		}
+		private void bindingSource_DataSourceChanged(object sender, EventArgs e)
+		{
+			dataGridView.DataSource = null;
+			dataGridView.DataSource = bindingSource;
 		}
 		public void UpdateStatus()
 		{
