@@ -1,0 +1,87 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ConverterTool.Properties;
+using Xunit;
+
+namespace ConverterTool.Tests
+{
+    public class ConverterFormTests
+    {
+        private static string[] Items(ListBox list)
+        {
+            return list.Items.Cast<object>().Select(i => i.ToString()).ToArray();
+        }
+
+        private static string[] GridColumns(ConverterForm form)
+        {
+            return form.dataGridView.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray();
+        }
+
+        private static string FontOf(ConverterForm form, string column)
+        {
+            return form.dataGridView.Columns[column].DefaultCellStyle.Font.OriginalFontName;
+        }
+
+        [Fact]
+        public void Load_ListsTheTablesAndShowsTheFirst()
+        {
+            using (Main main = Ui.ActiveMain())
+            {
+                ConverterForm form = Ui.OpenConverterForm(main, Ui.NewDatabase());
+
+                Assert.Equal(new[] { "Books", "Notes" }, Items(form.listBoxTables));
+                Assert.Equal("Books", form.listBoxTables.SelectedItem);
+                Assert.Equal(new[] { "Id", "Title", "Author", "Pages" }, Items(form.chkListBoxCol));
+                Assert.Equal(new[] { "Id", "Title", "Author", "Pages" }, GridColumns(form));
+                Assert.Equal("ld`l", form.dataGridView.Rows[0].Cells["Title"].Value);
+                Assert.Equal("r#", form.dataGridView.Rows[1].Cells["Author"].Value);
+            }
+        }
+
+        [Fact]
+        public void ChoosingAnotherTable_ShowsItsRowsAndColumns()
+        {
+            using (Main main = Ui.ActiveMain())
+            {
+                ConverterForm form = Ui.OpenConverterForm(main, Ui.NewDatabase());
+
+                form.listBoxTables.SelectedItem = "Notes";
+
+                Assert.Equal(new[] { "Body", "Tag" }, Items(form.chkListBoxCol));
+                Assert.Equal(new[] { "Body", "Tag" }, GridColumns(form));
+                Assert.Equal("@k", form.dataGridView.Rows[0].Cells["Body"].Value);
+            }
+        }
+
+        [Fact]
+        public void TickingAColumn_SetsThePreviewFont_UntickingTheDefault()
+        {
+            string preview = Settings.Default.PreviewFontName;
+            string initial = Settings.Default.DefaultFontName;
+            using (Main main = Ui.ActiveMain())
+            {
+                ConverterForm form = Ui.OpenConverterForm(main, Ui.NewDatabase());
+
+                // a click in the check list selects the item, then ticks it
+                form.chkListBoxCol.SetSelected(1, true);
+                form.chkListBoxCol.SetItemChecked(1, true);
+                Assert.Equal(preview, FontOf(form, "Title"));
+
+                // a click on the column's grid header unticks it
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form.dataGridView, new object[] { new DataGridViewCellMouseEventArgs(1, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                Assert.False(form.chkListBoxCol.GetItemChecked(1));
+                Assert.Equal(initial, FontOf(form, "Title"));
+
+                form.checkBox1.CheckState = CheckState.Checked;
+                Assert.Equal(4, form.chkListBoxCol.CheckedItems.Count);
+                Assert.All(GridColumns(form), c => Assert.Equal(preview, FontOf(form, c)));
+
+                form.checkBox1.CheckState = CheckState.Unchecked;
+                Assert.Empty(form.chkListBoxCol.CheckedItems);
+                Assert.All(GridColumns(form), c => Assert.Equal(initial, FontOf(form, c)));
+            }
+        }
+    }
+}
