@@ -366,12 +366,14 @@ namespace ConverterTool
 						{
 							for(int j=0;j<ds.Tables[listBoxTables.Text].Rows.Count;j++)
 							{
+								// A DBNull cell is skipped, so a null stays null in the file.
+								if(ds.Tables[listBoxTables.Text].Rows[j].IsNull(i))
+								{
+									continue;
+								}
 								//change the text in the datatable columns for each rows
 								sText = ds.Tables[listBoxTables.Text].Rows[j][i].ToString();
 								
-								// Every row of a chosen column is converted. A DBNull cell turns
-								// into an empty string through ToString, so it is written back as
-								// converted empty text, not as null.
 								uText = converter.ConvertToUnicode(sText);
 								
 								ds.Tables[listBoxTables.Text].Rows[j][i] = uText;
@@ -484,9 +486,18 @@ namespace ConverterTool
 			{
 				string sql= "SELECT * FROM [" + listBoxTables.Text.Replace("]", "]]") + "]";
 				OleDbDataAdapter dataAdapter = new OleDbDataAdapter(sql, accessConnection);
-				// The snapshot is sent back through a plain adapter. Its rows keep the states they
-				// had when the copy was taken.
-				dataAdapter.Update(lastDataset,listBoxTables.Text);
+				OleDbCommandBuilder builder = new OleDbCommandBuilder(dataAdapter);
+				dataAdapter.UpdateCommand = builder.GetUpdateCommand();
+				// The table is read again, so each row's original values are the converted text
+				// that the file holds now. Taking the snapshot's values marks the rows as changed,
+				// and Update writes the text from before the conversion back to the file.
+				DataSet ds = new DataSet();
+				dataAdapter.Fill(ds, listBoxTables.Text);
+				for(int j=0;j<ds.Tables[listBoxTables.Text].Rows.Count;j++)
+				{
+					ds.Tables[listBoxTables.Text].Rows[j].ItemArray = lastDataset.Tables[listBoxTables.Text].Rows[j].ItemArray;
+				}
+				dataAdapter.Update(ds,listBoxTables.Text);
 				// The grid is rebound to the snapshot, so it shows the text from before the last
 				// conversion.
 				bindingSource.DataSource = lastDataset.Tables[listBoxTables.Text];
