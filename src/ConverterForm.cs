@@ -75,11 +75,10 @@ namespace ConverterTool
 				schemaTable=null;
 				initData();
 				// The schema is read off the UI thread so the form can show the loading panel
-				// meanwhile.
-				System.Threading.Thread thrd = new System.Threading.Thread(new System.Threading.ThreadStart(openDataBase));
-				thrd.Start();
-			// The worker has only just started, so schemaTable is normally still null at this
-			// point. The grid is then loaded later through UpdateStatus.
+				// meanwhile. The worker starts in ConverterForm_Load, once the form has its
+				// window handle, so that Invoke can move loadGrid onto the UI thread.
+			// The worker has not started yet, so schemaTable is still null at this point. The
+			// grid is then loaded later through UpdateStatus.
 			if(schemaTable != null)
 			{
 				loadGrid();
@@ -471,6 +470,8 @@ namespace ConverterTool
 
 		private void ConverterForm_Load(object sender, EventArgs e)
 		{
+			System.Threading.Thread thrd = new System.Threading.Thread(new System.Threading.ThreadStart(openDataBase));
+			thrd.Start();
 		}
 
 		private void size_change(object sender,PaintEventArgs e)
