@@ -7,15 +7,6 @@ namespace ConverterTool.Tests
     {
         private static readonly string[] Original = { "1|ld`l|a`|10", "2|null|r#|20" };
 
-        private static void Tick(ConverterForm form, params int[] columns)
-        {
-            foreach (int i in columns)
-            {
-                form.chkListBoxCol.SetSelected(i, true);
-                form.chkListBoxCol.SetItemChecked(i, true);
-            }
-        }
-
         private static string[] Convert(ConverterForm form)
         {
             return Ui.Answering(form.btnConvert.PerformClick, Ui.Reply(DialogResult.Yes), Ui.Reply(DialogResult.OK)).ToArray();
@@ -29,7 +20,7 @@ namespace ConverterTool.Tests
             {
                 ConverterForm form = Ui.OpenConverterForm(main, file);
                 // Title holds a null; Pages is ticked but is not text
-                Tick(form, 1, 3);
+                Ui.Tick(form, 1, 3);
 
                 Assert.Equal(new[] { "Confirm conversion" }, Convert(form));
 
@@ -52,7 +43,7 @@ namespace ConverterTool.Tests
                 Assert.Equal(Original, Ui.Query(file, "SELECT * FROM Books ORDER BY Id"));
 
                 form.listBoxTables.SelectedItem = "Notes";
-                Tick(form, 0);
+                Ui.Tick(form, 0);
                 Assert.Equal(new[] { "Confirm conversion", "Error" }, Convert(form));
                 Assert.Equal(new[] { "@k|k" }, Ui.Query(file, "SELECT * FROM Notes"));
             }
@@ -65,7 +56,7 @@ namespace ConverterTool.Tests
             using (Main main = Ui.ActiveMain())
             {
                 ConverterForm form = Ui.OpenConverterForm(main, file);
-                Tick(form, 1, 2);
+                Ui.Tick(form, 1, 2);
                 Convert(form);
                 Assert.Equal(new[] { "1|ලඩාල|ආ|10", "2|null|රු|20" }, Ui.Query(file, "SELECT * FROM Books ORDER BY Id"));
 

@@ -63,9 +63,7 @@ namespace ConverterTool.Tests
             {
                 ConverterForm form = Ui.OpenConverterForm(main, Ui.NewDatabase());
 
-                // a click in the check list selects the item, then ticks it
-                form.chkListBoxCol.SetSelected(1, true);
-                form.chkListBoxCol.SetItemChecked(1, true);
+                Ui.Tick(form, 1);
                 Assert.Equal(preview, FontOf(form, "Title"));
 
                 // a click on the column's grid header unticks it

@@ -95,6 +95,16 @@ namespace ConverterTool.Tests
             return form;
         }
 
+        /// <summary>Ticks columns as a click in the check list does: it selects, then ticks.</summary>
+        public static void Tick(ConverterForm form, params int[] columns)
+        {
+            foreach (int i in columns)
+            {
+                form.chkListBoxCol.SetSelected(i, true);
+                form.chkListBoxCol.SetItemChecked(i, true);
+            }
+        }
+
         /// <summary>
         /// A database with Books (a primary key, two text columns and a number) and Notes (no
         /// primary key).
