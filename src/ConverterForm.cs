@@ -46,6 +46,7 @@ namespace ConverterTool
 		private float				initialFontSize = Properties.Settings.Default.DefaultFontSize;
 		private string				previewFontName = Properties.Settings.Default.PreviewFontName;
 		private DataTable           schemaTable;
+		private Exception           openError;
 		#endregion
 
 		#region Initialize
@@ -129,8 +130,11 @@ namespace ConverterTool
                 schemaTable = accessConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables,
                         new object[] { null, null, null, "TABLE" });
             }
-			catch(Exception)
-				{}
+			catch(Exception ex)
+				{
+					// The error is kept, and loadGrid shows it on the UI thread.
+					openError = ex;
+				}
             finally
             {
                 // Close the connection.
@@ -155,6 +159,11 @@ namespace ConverterTool
 			int i=0;
 			try
 			{
+				// schemaTable stays null when openDataBase could not open the file.
+				if (schemaTable == null)
+				{
+					throw openError;
+				}
 				foreach (DataRow row in schemaTable.Rows)
 				{
 					// The first table in the schema becomes the current selection, and it is the
@@ -179,13 +188,14 @@ namespace ConverterTool
                 DataSet ds = LoadData(listBoxTables.Text);
 
 				chkListBoxCol.Items.Clear();
-				for(int j=0;j<ds.Tables[listBoxTables.Text].Columns.Count;j++)
+				// LoadData has shown the error and holds no table when the table could not be read.
+				for(int j=0;ds.Tables.Contains(listBoxTables.Text) && j<ds.Tables[listBoxTables.Text].Columns.Count;j++)
 				{
 					chkListBoxCol.Items.Add(ds.Tables[listBoxTables.Text].Columns[j].Caption);
 				}
 				bindingSource.DataSource = ds.Tables[listBoxTables.Text];
 			}
-			catch(OleDbException exec)
+			catch(Exception exec)
 			{
 				MessageBox.Show(exec.Message);
 			}
@@ -241,7 +251,8 @@ namespace ConverterTool
 				DataSet ds = LoadData(listBoxTables.Text);
 
 				chkListBoxCol.Items.Clear();
-				for(int j=0;j<ds.Tables[listBoxTables.Text].Columns.Count;j++)
+				// LoadData has shown the error and holds no table when the table could not be read.
+				for(int j=0;ds.Tables.Contains(listBoxTables.Text) && j<ds.Tables[listBoxTables.Text].Columns.Count;j++)
 				{
 					chkListBoxCol.Items.Add(ds.Tables[listBoxTables.Text].Columns[j].Caption);
 				}
@@ -310,7 +321,8 @@ namespace ConverterTool
 			DataSet ds = LoadData(listBoxTables.Text);
 
 			chkListBoxCol.Items.Clear();
-			for(int j=0;j<ds.Tables[listBoxTables.Text].Columns.Count;j++)
+			// LoadData has shown the error and holds no table when the table could not be read.
+			for(int j=0;ds.Tables.Contains(listBoxTables.Text) && j<ds.Tables[listBoxTables.Text].Columns.Count;j++)
 			{
 				chkListBoxCol.Items.Add(ds.Tables[listBoxTables.Text].Columns[j].Caption);
 			}

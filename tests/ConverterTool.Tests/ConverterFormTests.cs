@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -36,6 +38,35 @@ namespace ConverterTool.Tests
                 Assert.Equal(new[] { "Id", "Title", "Author", "Pages" }, GridColumns(form));
                 Assert.Equal("ld`l", form.dataGridView.Rows[0].Cells["Title"].Value);
                 Assert.Equal("r#", form.dataGridView.Rows[1].Cells["Author"].Value);
+            }
+        }
+
+        [Fact]
+        public void Load_ShowsTheError_WhenTheFileOrATableCannotBeRead()
+        {
+            string missing = Ui.NewDatabase();
+            File.Delete(missing);
+            string empty = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mdb");
+            File.WriteAllBytes(empty, new byte[0]);
+            using (Main main = Ui.ActiveMain())
+            {
+                foreach (string file in new[] { missing, empty })
+                {
+                    ConverterForm form = null;
+                    Assert.Single(Ui.Answering(() => form = Ui.OpenConverterForm(main, file), Ui.Reply(DialogResult.OK)));
+                    Assert.Empty(form.listBoxTables.Items);
+                    Assert.Empty(form.chkListBoxCol.Items);
+                    Assert.Equal("Database Unicode Converter", form.Text);
+                }
+
+                // a listed table that can no longer be read (Books is emptied first: Mono's grid
+                // throws when it goes from rows to none)
+                string tablesFile = Ui.NewDatabase();
+                Ui.Execute(tablesFile, "DELETE FROM Books");
+                ConverterForm tables = Ui.OpenConverterForm(main, tablesFile);
+                Ui.Execute(tablesFile, "DROP TABLE Notes");
+                Assert.Single(Ui.Answering(() => tables.listBoxTables.SelectedItem = "Notes", Ui.Reply(DialogResult.OK)));
+                Assert.Empty(tables.chkListBoxCol.Items);
             }
         }
 
