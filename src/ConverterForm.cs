@@ -66,8 +66,12 @@ namespace ConverterTool
 			//
 			InitializeComponent();
             // Form.ActiveForm is the form that is active while this one is built. This form is
-            // made 50 pixels narrower than it.
-            Width = Form.ActiveForm.Width-50;
+            // made 50 pixels narrower than it. There is none while the application is not in the
+            // foreground, and the designer's width stays.
+            if (Form.ActiveForm != null)
+            {
+                Width = Form.ActiveForm.Width-50;
+            }
 			this.fileName = fileName;
             pnlLoading.Visible = true;
 			dataGridView.DefaultCellStyle.Font=new System.Drawing.Font(initialFontName, initialFontSize);
@@ -424,6 +428,7 @@ namespace ConverterTool
 					if(chkListBoxCol.GetItemChecked(i))
 					{
 						textBox1.Text = textBox1.Text+" "+i;
+						chkListBoxCol.SetSelected(i,true);
 						chkListBoxCol.SetItemChecked(i,false);
 						textBox1.Text = textBox1.Text+":"+i;
 					}

@@ -54,7 +54,9 @@ namespace ConverterTool
                     strBuilder.Append(aChar);
                     continue;
                 }
-                else if (aUnicode.Equals("ෙ") || aUnicode.Equals("ෛ"))
+                // A prefix sign before a character missing from the table stays where it is, and
+                // that character is copied by the next pass of the loop.
+                else if ((aUnicode.Equals("ෙ") || aUnicode.Equals("ෛ")) && bUnicode != null)
                 {
                     strBuilder.Append(bUnicode);
                     strBuilder.Append(aUnicode);
