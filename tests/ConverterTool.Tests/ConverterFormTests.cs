@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -46,8 +45,8 @@ namespace ConverterTool.Tests
         {
             string missing = Ui.NewDatabase();
             File.Delete(missing);
-            string empty = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mdb");
-            File.WriteAllBytes(empty, new byte[0]);
+            string empty = Ui.NewDatabase();
+            Ui.Execute(empty, "DROP TABLE Books; DROP TABLE Notes");
             using (Main main = Ui.ActiveMain())
             {
                 foreach (string file in new[] { missing, empty })
