@@ -46,8 +46,7 @@ namespace ConverterTool
 
         private void btnConversion_Click(object sender, EventArgs e)
         {
-            bool flag = this.loadDataBase(this.txtDBFile.Text);
-            if (flag)
+            if (this.loadDataBase(this.txtDBFile.Text))
             {
                 ConverterForm conForm = new ConverterForm(this.txtDBFile.Text);
                 // The child form shares this form's MDI parent. If that parent is null, the new
@@ -64,7 +63,7 @@ namespace ConverterTool
         public bool loadDataBase(string fileName)
         {
             OleDbConnection con = new OleDbConnection();
-            bool flag = true;
+            bool opened = true;
             OleDbConnectionStringBuilder builder = new OleDbConnectionStringBuilder();
             string password = ConverterTool.Properties.Settings.Default.DatabasePassword;
 
@@ -84,7 +83,7 @@ namespace ConverterTool
             catch (OleDbException e)
             {
                 System.Windows.Forms.MessageBox.Show(e.Message, "Error");
-                flag = false;
+                opened = false;
             }
             finally
             {
@@ -92,7 +91,7 @@ namespace ConverterTool
                 con.Close();
 
             }
-            return flag;
+            return opened;
         }
     }
 }
