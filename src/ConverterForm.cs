@@ -498,7 +498,7 @@ namespace ConverterTool
 			chkListBoxCol.Width = this.Width-300;
 		}
 		#region Undo lastDataset change
-		private void txtUndo_Click(object sender, EventArgs e)
+		private void btnUndo_Click(object sender, EventArgs e)
 		{
 			if(lastDataset != null)
 			{
@@ -709,7 +709,7 @@ namespace ConverterTool
 			this.btnUndo.TabIndex = 16;
 			this.btnUndo.Text = "Undo";
 			this.btnUndo.UseVisualStyleBackColor = true;
-			this.btnUndo.Click += new System.EventHandler(this.txtUndo_Click);
+			this.btnUndo.Click += new System.EventHandler(this.btnUndo_Click);
 			// 
 			// textBox1
 			// 
