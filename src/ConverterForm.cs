@@ -29,7 +29,7 @@ namespace ConverterTool
         public Button btnUndo;
         public TextBox textBox1;
 		private JalnomexUnicodeConverter converter;
-		private string ComboBoxText = string.Empty;
+		private string loadedTableName = string.Empty;
 		private string fileName;
 		private OleDbConnection		accessConnection	= new OleDbConnection();
 		private OleDbDataAdapter	dataAdapter;
@@ -187,7 +187,7 @@ namespace ConverterTool
 				}
                 // This records which table is loaded, so the selection handler can skip reloading
                 // it.
-                ComboBoxText = listBoxTables.Text;
+                loadedTableName = listBoxTables.Text;
                 //get data from database table
                 DataSet ds = LoadData(listBoxTables.Text);
 
@@ -250,7 +250,7 @@ namespace ConverterTool
 					}
 					i++;
 				}
-				ComboBoxText = listBoxTables.Text;
+				loadedTableName = listBoxTables.Text;
 				//get data from database table
 				DataSet ds = LoadData(listBoxTables.Text);
 
@@ -317,11 +317,11 @@ namespace ConverterTool
 		private void listBoxTables_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// This returns early when the same table is chosen again, so its data is not reloaded.
-			if (ComboBoxText == listBoxTables.Text)
+			if (loadedTableName == listBoxTables.Text)
 			{
 				return;
 			}
-			ComboBoxText = listBoxTables.Text;
+			loadedTableName = listBoxTables.Text;
 			DataSet ds = LoadData(listBoxTables.Text);
 
 			chkListBoxCol.Items.Clear();
