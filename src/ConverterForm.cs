@@ -41,7 +41,7 @@ namespace ConverterTool
 		private DataSet				lastDataset = null;
 		private DataTable			dt = null;
 		private BindingSource       bindingSource = new BindingSource();
-		private bool				flag = false;
+		private bool				loaded = false;
 		private string				initialFontName = Properties.Settings.Default.DefaultFontName;
 		private float				initialFontSize = Properties.Settings.Default.DefaultFontSize;
 		private string				previewFontName = Properties.Settings.Default.PreviewFontName;
@@ -101,7 +101,7 @@ namespace ConverterTool
 			// Mono's grid does not rebuild its columns when only bindingSource.DataSource changes,
 			// so the grid is bound again each time it does.
 			bindingSource.DataSourceChanged += new EventHandler(bindingSource_DataSourceChanged);
-			flag = false;
+			loaded = false;
 			btnUndo.Enabled = false;
 			for(int h=0;h<dataGridView.Columns.Count;h++)
 			{
@@ -206,7 +206,7 @@ namespace ConverterTool
 			this.Cursor = Cursors.Arrow;
 			this.Text = "Database Unicode Converter";
 			// This is set once the first load has finished, whether or not an error was shown.
-			flag = true;
+			loaded = true;
 			pnlLoading.Visible = false;
 		}
 		/**
@@ -265,8 +265,8 @@ namespace ConverterTool
 			catch(OleDbException exec)
 			{
 				MessageBox.Show(exec.Message);
-				// The flag is cleared here, but it is set again a few lines below.
-				flag = false;
+				// loaded is cleared here, but it is set again a few lines below.
+				loaded = false;
 			}
 			finally
 			{
@@ -274,7 +274,7 @@ namespace ConverterTool
 			}
 			this.Cursor = Cursors.Arrow;
 			this.Text = "Database Unicode Converter";
-			flag = true;
+			loaded = true;
 			pnlLoading.Visible = false;
 		}
 		/**
